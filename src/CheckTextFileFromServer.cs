@@ -22,13 +22,10 @@ public class CheckTextFileFromServer : MonoBehaviour {
 		} else {
 			Debug.Log ("Found ... ==>" + w.text + "<==");
 			string downloadedText;
-			downloadedText = w.text;
+			downloadedText = w.text.Replace ("\r", "");
 			string[] linesInFile = downloadedText.Split(new char[] { '\n' });
-			// Text without a newline throws IndexOutOfRangeException here, before the Active
-			// check.
-			URLGame = linesInFile [1];
-			// Exact match only, so a trailing carriage return from CRLF line endings counts as
-			// inactive.
+			if (linesInFile.Length > 1)
+				URLGame = linesInFile [1];
 			if (linesInFile [0] == "Active") {
 				Debug.Log("Yeah. It's active");
 				NoSelectUI.SetActive(true);
